@@ -1,0 +1,12 @@
+using System.Net.Http;
+using Edi.Model.EdiRequest;
+
+namespace Edi.Model
+{
+	/// <summary>
+	/// Adds nothing to BaseEdiRequest.
+	/// </summary>
+	public class EdiRequestYahoo : BaseEdiRequest
+	{
+	}
+}
