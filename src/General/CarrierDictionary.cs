@@ -80,7 +80,7 @@ namespace Edi.Model.General
             map.Add("Poslaju", "POSMY");
             map.Add("Sagawa", "SGH");
             map.Add("Taqbin", "TAQBIN");
-            map.Add("Tookan", "DLVR_SG");
+            map.Add("Tookan", "DLVR");
             return map;
         }
         /// <summary>
@@ -169,7 +169,7 @@ namespace Edi.Model.General
             map.Add("Nws", "EdiRequestNws");
             map.Add("Poslaju", "EdiRequestPoslaju");
             map.Add("Sagawa", "EdiRequestSagawa");
-            map.Add("Taqbin", "EdiReuestTaqbin");
+            map.Add("Taqbin", "EdiRequestTaqbin");
             map.Add("Tookan", "EdiRequestTookan");
             map.Add("Yahoo", "EdiRequestYahoo");
             return map;
@@ -184,7 +184,7 @@ namespace Edi.Model.General
         public static Dictionary<AGENT_CODE, string> LazadaAgentCodeMap()
         {
             Dictionary<AGENT_CODE, string> map = new Dictionary<AGENT_CODE, string>();
-            map.Add(AGENT_CODE.POSLAJU, "POSLAJU");
+            map.Add(AGENT_CODE.POSLAJU, "POS-LAJU");
             map.Add(AGENT_CODE.JNE, "JNE");
             map.Add(AGENT_CODE.POSTTH, "POST-TH");
             map.Add(AGENT_CODE.LEX, "LEX");
@@ -617,8 +617,7 @@ namespace Edi.Model.General
 
         /// <summary>
         /// Returns the request name for a carrier, or string.Empty for a null or unknown carrier.
-        /// "Yahoo", "AzureTranslator" and "StatusMapSync" have no case here, so they give an empty
-        /// string.
+        /// "AzureTranslator" and "StatusMapSync" have no case here, so they give an empty string.
         /// </summary>
         public static string GetEdiRequestName(string carrier)
         {
@@ -673,6 +672,9 @@ namespace Edi.Model.General
                 case "Quadx":
                     output = "EdiRequestQuadx";
                     break;
+                case "Yahoo":
+                    output = "EdiRequestYahoo";
+                    break;
                 default:
                     break;
             }
@@ -688,8 +690,6 @@ namespace Edi.Model.General
             string output = string.Empty;
             switch (agentCode)
             {
-                // This switch gives "POS-LAJU" for POSLAJU, while LazadaAgentCodeMap holds
-                // "POSLAJU".
                 case AGENT_CODE.POSLAJU:
                     output = "POS-LAJU";
                     break;
